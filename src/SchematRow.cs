@@ -1,0 +1,6 @@
+namespace Nexo_Importer
+{
+    public class SchematRow
+    {
+    }
+}
